@@ -4,10 +4,6 @@ using UnityEngine;
 public class CarExternalInput : MonoBehaviour{ 
     protected obveza_CarControl m_obveza_CarControl;
  
-    public CarExternalInput()
-	{
-    }
- 
     /// <summary>
     /// Overrides of Awake must call base, or the control reference stays unset.
     /// </summary>

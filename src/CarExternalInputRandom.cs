@@ -5,10 +5,6 @@ public class CarExternalInputRandom : MonoBehaviour
 {
     protected obveza_CarControl m_CarControl;
 
-    public CarExternalInputRandom()
-    {
-    }
-
     /// <summary>
     /// Cached once at load; an overriding Awake must call base to set it.
     /// </summary>
